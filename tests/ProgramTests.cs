@@ -47,7 +47,7 @@ public class ProgramTests
     [InlineData("018_1", "", "5的二倍等于:10\n")]
     [InlineData("019_part", "", "钟摆的周期为 1.2687516253474767 秒\n")]
     [InlineData("020_3", "5\n", "5!is120\n")]
-    [InlineData("021_2", "", "i is zero\ni is one\ni is two\ni is three\ni is four\ni is five or more\ni is five or more\ni is five or more\ni is five or more\ni is five or more\n")]
+    [InlineData("021_2", "", "i is one\ni is two\ni is three\ni is four\ni is five or more\ni is five or more\ni is five or more\ni is five or more\ni is five or more\ni is five or more\n")]
     [InlineData("022_part", "", "资格= 学士学位\n工资= 0\n")]
     [InlineData("023_part", "50\n", "")]
     [InlineData("023_part", "51\n", "请输入1 和50 之间的数字\n")]

@@ -12,22 +12,22 @@ namespace 分支语句2
             for(int i=1;i<11;i++)
             switch (i)
             {
-                case 1:
+                case 0:
                     Console.WriteLine("i is zero");
                     break;
-                case 2:
+                case 1:
                     Console.WriteLine("i is one");
                     break;
-                case 3:
+                case 2:
                     Console.WriteLine("i is two");
                     break;
-                case 4:
+                case 3:
                     Console.WriteLine("i is three");
                     break;
-                case 5:
+                case 4:
                     Console.WriteLine("i is four");
                     break;
-                // Catches i from 6 to 10, so this message prints five times.
+                // Catches i from 5 to 10, so this message prints six times.
                 default:
                     Console.WriteLine("i is five or more");
                     break;
