@@ -10,7 +10,7 @@ namespace 算术运算符
             int b = -7;
             int c = 3;
 
-            double Acciensch = 0D;
+            double discriminantRoot = 0D;
             double one = 0D;
             double tow = 0D;
 
@@ -18,11 +18,11 @@ namespace 算术运算符
 
             // b*b-4ac is 49-24=25 in int arithmetic, so Math.Sqrt gives 5; a negative discriminant
             // would yield NaN roots.
-            Acciensch = Math.Sqrt(b * b - 4 * a * c);
+            discriminantRoot = Math.Sqrt(b * b - 4 * a * c);
 
             // Dividing by the double root keeps decimals: (7+5)/4=3, (7-5)/4=0.5.
-            one = (-b + Acciensch) / (2 * a);
-            tow = (-b - Acciensch) / (2 * a);
+            one = (-b + discriminantRoot) / (2 * a);
+            tow = (-b - discriminantRoot) / (2 * a);
 
             Console.Write("x = {0:F2} ", one);
             Console.Write(" 或 ");

@@ -6,12 +6,12 @@ namespace 非显示接口
     {
         static void Main(string[] args)
         {
-            MyIma MyIma0 = new MyIma();
-            MyIma0.Display();
-            int n  =  MyIma0.Delete();
+            MyIma myIma = new MyIma();
+            myIma.Display();
+            int n  =  myIma.Delete();
             Console.WriteLine(n);
-            MyIma0.ApplyA();    
-            MyIma0.ApplyB();
+            myIma.ApplyA();    
+            myIma.ApplyB();
             // Blocks until Enter is pressed, so the console window stays open to show the output.
             Console.ReadLine();
         }
