@@ -12,13 +12,11 @@ namespace 综合应用
             luckynumber[0] = 67;
             luckynumber[1] = 77;
             luckynumber[2] = 12;
-            int temp;
             Console.WriteLine(student.name + "年龄：" + student.age + "\n\n幸运数字是：");
             // Each number is followed by a space, leaving a trailing space.
             foreach (int item in luckynumber)
             {
-                temp = item;
-                Console.Write(temp +" ");
+                Console.Write(item +" ");
             }
             Console.ReadKey();
         }

@@ -8,10 +8,8 @@ namespace 异常处理2
         {
             try
             {
-                // Convert.ToString turns a null from ReadLine at end of input into an empty
-                // string, so Save does not see null.
-                string name = Convert.ToString(Console.ReadLine());
-                string email = Convert.ToString(Console.ReadLine());
+                string name = Console.ReadLine();
+                string email = Console.ReadLine();
                 EmailException validator = new EmailException();
                 validator.Save(name,email);
             }
