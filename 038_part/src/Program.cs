@@ -9,7 +9,7 @@ namespace 关系运算符
             bool c = a > b;
             System.Console.WriteLine("a<b:" + c);
             int d = 3;
-            // && skips a / d when d is 0; 25 / 3 is 3 in integer division, so nothing prints.
+            // && skips a / d when d is 0; 25 / 3 is 8 in integer division, so a/e:8 prints.
             if (d != 0 && a / d > 5)
                 System.Console.WriteLine("a/e:" + a / d);
             int e = 0;
